@@ -1,0 +1,33 @@
+using System;
+using System.Windows.Forms;
+using System.Globalization;
+using System.Threading;
+
+namespace EyesCare
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // make correct language load
+            if (Settings1.Default.Language == "English")
+            {
+                // Any other stored value keeps the system UI culture. The culture is set before
+                // any form exists so its resources load in that language.
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
+            }
+            else if (Settings1.Default.Language == "Slovensky")
+            {
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo("sk");
+            }
+
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new EyesF());
+        }
+    }
+}
