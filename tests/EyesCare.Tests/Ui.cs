@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace EyesCare.Tests
+{
+    /// <summary>
+    /// What the tests share: a HOME of their own (settings, registry and AppData live there),
+    /// the program's static state put back, private members reached by reflection, and answers
+    /// given to the modal windows the program opens.
+    /// </summary>
+    static class Ui
+    {
+        const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+        static readonly List<Timer> answers = new List<Timer>();
+        public static readonly string Home = Path.Combine(Path.GetTempPath(), "eyescare-tests-" + Guid.NewGuid().ToString("N"));
+
+        static Ui()
+        {
+            Directory.CreateDirectory(Home);
+            Environment.SetEnvironmentVariable("HOME", Home);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", null);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", null);
+        }
+
+        /// <summary>Closes every window, resets the settings and the static state of the forms.</summary>
+        public static void Reset(bool firstRun = false)
+        {
+            foreach (Timer t in answers) t.Dispose();
+            answers.Clear();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (f is EyesF) ((EyesF)f).Close_Form = true;
+                f.Close();
+                f.Dispose();
+            }
+            Settings1.Default.Reset();
+            Settings1.Default.FirstRun = firstRun;
+            Settings1.Default.Save();
+            foreach (string name in new[] { "_pausetimer", "_minTmr", "_secTmr", "_pauseMinTmr", "_intervalMinTmr", "_pause_time_left" })
+                Set(typeof(EyesF), name, 0u);
+            foreach (string name in new[] { "_eyesF_active", "_break_CancelledByUser", "_pictureFormOpen", "_close_from", "EyesF_FirstOpenForm" })
+                Set(typeof(EyesF), name, false);
+            EyesF._full_version = true;
+            Set(typeof(SettingsF), "_wizard_step", 0);
+            Set(typeof(SettingsF), "_wizard_open", false);
+        }
+
+        /// <summary>Starts the program's main window as Program.Main's Application.Run does.</summary>
+        public static EyesF Start()
+        {
+            EyesF eyes = new EyesF();
+            eyes.Show();
+            Application.DoEvents();
+            return eyes;
+        }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            try
+            {
+                return target.GetType().GetMethod(method, All).Invoke(target, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        /// <summary>Raises a control's event handler as a click would.</summary>
+        public static void Click(object target, string handler)
+        {
+            Call(target, handler, target, EventArgs.Empty);
+        }
+
+        public static T Get<T>(object target, string field)
+        {
+            return (T)target.GetType().GetField(field, All).GetValue(target);
+        }
+
+        public static void Set(Type type, string field, object value)
+        {
+            type.GetField(field, All).SetValue(null, value);
+        }
+
+        /// <summary>
+        /// Once a visible window whose name or type is formName is open, runs act on it. The
+        /// answer runs from a timer, so it also reaches a window shown with ShowDialog.
+        /// </summary>
+        public static void Answer(string formName, Action<Form> act)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && (f.Name == formName || f.GetType().Name == formName));
+                if (form != null)
+                {
+                    timer.Stop();
+                    act(form);
+                }
+            };
+            answers.Add(timer);
+            timer.Start();
+        }
+
+        /// <summary>Answers the next MessageF with OK (Yes) or Cancel (No) and returns its text.</summary>
+        public static Func<string> AnswerMessage(bool ok)
+        {
+            string text = null;
+            Answer("MessageF", f =>
+            {
+                text = ((MessageF)f).Message_text;
+                Click(f, ok ? "MessageF_OkB_Click" : "MessageF_CancelB_Click");
+            });
+            return () => text;
+        }
+    }
+}
