@@ -104,6 +104,7 @@ namespace EyesCare
         public Color[,] Colors_Scheme;
         public Int32 Balloon_ShowTime;
         private bool _eyesCare_FirstStart;
+        private bool _form_loaded;
         private PictureF BackgroundPic;
 
         #region STATIC_PROPERTIES
@@ -369,6 +370,14 @@ namespace EyesCare
         /// </summary>
         private void Form1_Load(object sender, EventArgs e)
         {
+            // Windows raises Load once; Mono raises it again whenever the window handle is
+            // recreated, as each ShowInTaskbar change does, and that would reset a running break.
+            if (_form_loaded)
+            {
+                return;
+            }
+            _form_loaded = true;
+
             //defualt language  
             Settings1.Default.Language = "English";
             SetLanguage(Settings1.Default.Language);

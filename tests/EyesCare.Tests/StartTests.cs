@@ -12,13 +12,12 @@ namespace EyesCare.Tests
             Ui.Reset(firstRun: true);
             bool wizard = false;
             int height = 0;
-            Func<string> intro = Ui.AnswerMessage(true);
-            Ui.Answer("SettingsF", s =>
+            Func<string> intro = Ui.AnswerMessage(true, () => Ui.Answer("SettingsF", s =>
             {
                 wizard = ((SettingsF)s).Wizard_open;
                 height = s.Height;
                 Ui.Click(s, "SettingsF_Wizard_CancelB_Click");
-            });
+            }));
 
             Ui.Start();
 
@@ -36,13 +35,12 @@ namespace EyesCare.Tests
             Ui.Reset(firstRun: true);
             int step = -1;
             int height = 0;
-            Ui.AnswerMessage(false);
-            Ui.Answer("SettingsF", s =>
+            Ui.AnswerMessage(false, () => Ui.Answer("SettingsF", s =>
             {
                 step = ((SettingsF)s).Wizard_step;
                 height = s.Height;
                 Ui.Click(s, "SettingsF_CancelB_Click");
-            });
+            }));
 
             Ui.Start();
 

@@ -33,6 +33,8 @@ namespace EyesCare.Tests
         public static void Reset(bool firstRun = false)
         {
             foreach (Timer t in answers) t.Dispose();
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "BalloonWindow").ToList())
+                f.Close();
             answers.Clear();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
@@ -59,6 +61,32 @@ namespace EyesCare.Tests
             eyes.Show();
             Application.DoEvents();
             return eyes;
+        }
+
+        /// <summary>Stops the main timer so the test drives the ticks itself.</summary>
+        public static EyesF StartStopped()
+        {
+            EyesF eyes = Start();
+            Get<Timer>(eyes, "EyesF_MainTimer").Stop();
+            return eyes;
+        }
+
+        public static void Tick(EyesF eyes, int times = 1)
+        {
+            for (int i = 0; i < times; i++) Click(eyes, "EyesF_MainTimer_Tick");
+        }
+
+        /// <summary>The newest balloon tip as "title: text" (Mono shows each one in a window of its own).</summary>
+        public static string Balloon()
+        {
+            Form balloon = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "BalloonWindow");
+            return balloon == null ? null : Get<string>(balloon, "title") + ": " + balloon.Text;
+        }
+
+        /// <summary>True when the tray shows the red reminder icon rather than the normal one.</summary>
+        public static bool RedIcon(EyesF eyes)
+        {
+            return eyes.EyesF_NotifyIcon.Icon.ToBitmap().GetPixel(8, 8).G < 128;
         }
 
         public static object Call(object target, string method, params object[] args)
@@ -109,13 +137,17 @@ namespace EyesCare.Tests
             timer.Start();
         }
 
-        /// <summary>Answers the next MessageF with OK (Yes) or Cancel (No) and returns its text.</summary>
-        public static Func<string> AnswerMessage(bool ok)
+        /// <summary>
+        /// Answers the next MessageF with OK (Yes) or Cancel (No) and returns its text; then, if
+        /// given, is registered as the next answer just before the click.
+        /// </summary>
+        public static Func<string> AnswerMessage(bool ok, Action then = null)
         {
             string text = null;
             Answer("MessageF", f =>
             {
                 text = ((MessageF)f).Message_text;
+                if (then != null) then();
                 Click(f, ok ? "MessageF_OkB_Click" : "MessageF_CancelB_Click");
             });
             return () => text;
