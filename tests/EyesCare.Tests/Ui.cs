@@ -19,14 +19,17 @@ namespace EyesCare.Tests
     {
         const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
         static readonly List<Timer> answers = new List<Timer>();
-        public static readonly string Home = Path.Combine(Path.GetTempPath(), "eyescare-tests-" + Guid.NewGuid().ToString("N"));
+        /// <summary>The HOME that test.runsettings gives the test process (Mono reads HOME once, at start).</summary>
+        public const string Home = "/tmp/eyescare-tests-home";
 
         static Ui()
         {
+            if (Environment.GetEnvironmentVariable("HOME") != Home)
+                throw new InvalidOperationException("Run the tests with test.runsettings, which sets HOME to " + Home);
+            if (Directory.Exists(Home)) Directory.Delete(Home, true);
             Directory.CreateDirectory(Home);
-            Environment.SetEnvironmentVariable("HOME", Home);
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", null);
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", null);
+            // As start.sh does: the Run key Windows always has.
+            Directory.CreateDirectory(Path.Combine(Home, ".mono/registry/CurrentUser/software/microsoft/windows/currentversion/run"));
         }
 
         /// <summary>Closes every window, resets the settings and the static state of the forms.</summary>
@@ -87,6 +90,13 @@ namespace EyesCare.Tests
         public static bool RedIcon(EyesF eyes)
         {
             return eyes.EyesF_NotifyIcon.Icon.ToBitmap().GetPixel(8, 8).G < 128;
+        }
+
+        /// <summary>Opens the settings window as the tray menu's Settings does.</summary>
+        public static SettingsF OpenSettings(EyesF eyes)
+        {
+            Click(eyes, "SysTrayCMS_Settings_Click");
+            return (SettingsF)Application.OpenForms["SettingsF"];
         }
 
         public static object Call(object target, string method, params object[] args)
