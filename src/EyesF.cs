@@ -814,7 +814,8 @@ namespace EyesCare
                     BackgroundPic = (PictureF)Application.OpenForms["PictureF"];
                     BackgroundPic.Close();
                     BackgroundPic.PictureF_ProgressBarFront.Width = 0;
-                    BackgroundPic.PictureF_BackgroundPicPB.Image.Dispose();
+                    // Mono's Close already disposes the picture box's image and clears it.
+                    BackgroundPic.PictureF_BackgroundPicPB.Image?.Dispose();
                     BackgroundPic.Dispose();
                     BackgroundPic = null;
                 }

@@ -191,9 +191,9 @@ namespace EyesCare
             if (!this.Eyes_form.Full_version)
             {
                 if (this.Eyes_form.Language == "SK")
-                    this.PictureF_BackgroundPicPB.Load(Application.StartupPath + @"\Pictures\smile_face_SK.png");
+                    this.PictureF_BackgroundPicPB.Load(Path.Combine(Application.StartupPath, "Pictures", "smile_face_SK.png"));
                 else
-                    this.PictureF_BackgroundPicPB.Load(Application.StartupPath + @"\Pictures\smile_face_EN.png");
+                    this.PictureF_BackgroundPicPB.Load(Path.Combine(Application.StartupPath, "Pictures", "smile_face_EN.png"));
                 this.PictureF_BackgroundPicPB.SizeMode = PictureBoxSizeMode.CenterImage;
             }
             this.Refresh();
@@ -216,9 +216,9 @@ namespace EyesCare
             if (Settings1.Default.OneBackgroundPicturePath == "\\Pictures\\smile_face.png")
             {
                 if (this.Eyes_form.Language == "SK")
-                    this.PictureF_BackgroundPicPB.Load(Application.StartupPath + @"\Pictures\smile_face_SK.png");
+                    this.PictureF_BackgroundPicPB.Load(Path.Combine(Application.StartupPath, "Pictures", "smile_face_SK.png"));
                 else
-                    this.PictureF_BackgroundPicPB.Load(Application.StartupPath + @"\Pictures\smile_face_EN.png");
+                    this.PictureF_BackgroundPicPB.Load(Path.Combine(Application.StartupPath, "Pictures", "smile_face_EN.png"));
                 this.PictureF_BackgroundPicPB.SizeMode = PictureBoxSizeMode.CenterImage;
             }
             else
@@ -240,9 +240,9 @@ namespace EyesCare
                             MessageBox.Show("No picture file in selected folder!!   " + Settings1.Default.MoreBackgroundPicsPath + Environment.NewLine + "Pls, selected new folder for background pictures in settings!!", "Error11", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                         if (this.Eyes_form.Language == "SK")
-                            this.PictureF_BackgroundPicPB.Load(Application.StartupPath + @"\Pictures\smile_face_SK.png");
+                            this.PictureF_BackgroundPicPB.Load(Path.Combine(Application.StartupPath, "Pictures", "smile_face_SK.png"));
                         else
-                            this.PictureF_BackgroundPicPB.Load(Application.StartupPath + @"\Pictures\smile_face_EN.png");
+                            this.PictureF_BackgroundPicPB.Load(Path.Combine(Application.StartupPath, "Pictures", "smile_face_EN.png"));
                         this.PictureF_BackgroundPicPB.SizeMode = PictureBoxSizeMode.CenterImage;
                     }
                     this.Refresh();
@@ -284,9 +284,9 @@ namespace EyesCare
                                         MessageBox.Show("No picture file in selected folder!!   " + Settings1.Default.MoreBackgroundPicsPath + Environment.NewLine + "Pls, selected new folder for background pictures in settings!!", "Error11", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                                     if (this.Eyes_form.Language == "SK")
-                                        this.PictureF_BackgroundPicPB.Load(Application.StartupPath + @"\Pictures\smile_face_SK.png");
+                                        this.PictureF_BackgroundPicPB.Load(Path.Combine(Application.StartupPath, "Pictures", "smile_face_SK.png"));
                                     else
-                                        this.PictureF_BackgroundPicPB.Load(Application.StartupPath + @"\Pictures\smile_face_EN.png");
+                                        this.PictureF_BackgroundPicPB.Load(Path.Combine(Application.StartupPath, "Pictures", "smile_face_EN.png"));
                                     this.PictureF_BackgroundPicPB.SizeMode = PictureBoxSizeMode.CenterImage;
                                 }
                                 else
@@ -302,9 +302,9 @@ namespace EyesCare
                             MessageBox.Show("No picture file in selected folder!!   " + Settings1.Default.MoreBackgroundPicsPath + Environment.NewLine + "Pls, selected new folder for background pictures in settings!!", "Error11", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                         if (this.Eyes_form.Language == "SK")
-                            this.PictureF_BackgroundPicPB.Load(Application.StartupPath + @"\Pictures\smile_face_SK.png");
+                            this.PictureF_BackgroundPicPB.Load(Path.Combine(Application.StartupPath, "Pictures", "smile_face_SK.png"));
                         else
-                            this.PictureF_BackgroundPicPB.Load(Application.StartupPath + @"\Pictures\smile_face_EN.png");
+                            this.PictureF_BackgroundPicPB.Load(Path.Combine(Application.StartupPath, "Pictures", "smile_face_EN.png"));
                         this.PictureF_BackgroundPicPB.SizeMode = PictureBoxSizeMode.CenterImage;
                     }
                 }

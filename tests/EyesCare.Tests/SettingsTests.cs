@@ -203,10 +203,15 @@ namespace EyesCare.Tests
         [Fact]
         public void ColourSchemeRecoloursOpenWindowsAndIsSavedAsItsNumber()
         {
-            EyesF eyes;
-            SettingsF s = Open(out eyes);
+            Ui.Reset();
+            Settings1.Default.SetBackground = true;
+            Settings1.Default.Save();
+            EyesF eyes = Ui.StartStopped();
+            Ui.Click(eyes, "SysTrayCMS_StartBreak_Click");
+            Form picture = Application.OpenForms["PictureF"];
             Ui.Click(eyes, "SysTrayCMS_EyeExercise_Click");
             Form exercise = Application.OpenForms["ExerciseF"];
+            SettingsF s = Ui.OpenSettings(eyes);
             ComboBox scheme = C<ComboBox>(s, "ColorSchemeCB");
 
             scheme.Text = "Azur";
@@ -217,6 +222,7 @@ namespace EyesCare.Tests
             scheme.Text = "Nature";
             Assert.Equal(Color.DarkSeaGreen, eyes.BackColor);
             Assert.Equal(Color.DarkSeaGreen, exercise.BackColor);
+            Assert.Equal(Color.DarkSeaGreen, picture.BackColor);
             Assert.Equal(Color.DarkSeaGreen, scheme.BackColor);
             Ui.Click(s, "SettingsF_OkB_Click");
 

@@ -19,6 +19,8 @@ namespace EyesCare.Tests
     {
         const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
         static readonly List<Timer> answers = new List<Timer>();
+        // Mono can drop a window from Application.OpenForms when it recreates its handle.
+        static readonly List<EyesF> started = new List<EyesF>();
         /// <summary>The HOME that test.runsettings gives the test process (Mono reads HOME once, at start).</summary>
         public const string Home = "/tmp/eyescare-tests-home";
 
@@ -30,6 +32,11 @@ namespace EyesCare.Tests
             Directory.CreateDirectory(Home);
             // As start.sh does: the Run key Windows always has.
             Directory.CreateDirectory(Path.Combine(Home, ".mono/registry/CurrentUser/software/microsoft/windows/currentversion/run"));
+            // PictureF loads its built-in pictures from beside the running exe, here the test host.
+            string pictures = Path.Combine(Application.StartupPath, "Pictures");
+            Directory.CreateDirectory(pictures);
+            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Pictures")))
+                File.Copy(file, Path.Combine(pictures, Path.GetFileName(file)), true);
         }
 
         /// <summary>Closes every window, resets the settings and the static state of the forms.</summary>
@@ -39,12 +46,13 @@ namespace EyesCare.Tests
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "BalloonWindow").ToList())
                 f.Close();
             answers.Clear();
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            foreach (Form f in Application.OpenForms.Cast<Form>().Concat(started).Distinct().ToList())
             {
                 if (f is EyesF) ((EyesF)f).Close_Form = true;
                 f.Close();
                 f.Dispose();
             }
+            started.Clear();
             Settings1.Default.Reset();
             Settings1.Default.FirstRun = firstRun;
             Settings1.Default.Save();
@@ -53,6 +61,9 @@ namespace EyesCare.Tests
             foreach (string name in new[] { "_eyesF_active", "_break_CancelledByUser", "_pictureFormOpen", "_close_from", "EyesF_FirstOpenForm" })
                 Set(typeof(EyesF), name, false);
             EyesF._full_version = true;
+            foreach (string name in new[] { "_exercise_Data_Index", "_round_angle", "_eyeTmr", "_oneExerciseTmr" })
+                Set(typeof(ExerciseF), name, 0);
+            Set(typeof(ExerciseF), "_running_exercise", false);
             Set(typeof(SettingsF), "_wizard_step", 0);
             Set(typeof(SettingsF), "_wizard_open", false);
         }
@@ -61,6 +72,7 @@ namespace EyesCare.Tests
         public static EyesF Start()
         {
             EyesF eyes = new EyesF();
+            started.Add(eyes);
             eyes.Show();
             Application.DoEvents();
             return eyes;
@@ -107,7 +119,8 @@ namespace EyesCare.Tests
             }
             catch (TargetInvocationException e)
             {
-                throw e.InnerException;
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
             }
         }
 
