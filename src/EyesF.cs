@@ -1636,6 +1636,12 @@ namespace EyesCare
             {
                 try
                 {
+                    // .NET's Help.ShowHelp refuses a help file that does not exist; Mono's hands
+                    // any path to its help viewer.
+                    if (!System.IO.File.Exists(Application.StartupPath + @"\" + _help_file_sk))
+                    {
+                        throw new System.IO.FileNotFoundException();
+                    }
                     Help.ShowHelp(this, Application.StartupPath + @"\" + _help_file_sk);
                 }
                 catch
@@ -1647,6 +1653,12 @@ namespace EyesCare
             {
                 try
                 {
+                    // .NET's Help.ShowHelp refuses a help file that does not exist; Mono's hands
+                    // any path to its help viewer.
+                    if (!System.IO.File.Exists(Application.StartupPath + @"\" + _help_file_en))
+                    {
+                        throw new System.IO.FileNotFoundException();
+                    }
                     Help.ShowHelp(this, Application.StartupPath + @"\" + _help_file_en);
                 }
                 catch

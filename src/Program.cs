@@ -25,6 +25,9 @@ namespace EyesCare
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("sk");
             }
 
+            // The break sounds chosen in the settings are copied into this folder.
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Eyes_Care", "WAV"));
+
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new EyesF());

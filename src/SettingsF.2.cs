@@ -367,10 +367,10 @@ namespace EyesCare
                 {
                     string Selected_path;
                     Selected_path = ofd.FileName;
-                    // i points just after the last backslash, so Substring(i, ...) gives the bare
-                    // file name. For example, "C:\\a\\ding.wav" gives i = 5 and "ding.wav".
-                    // Without a backslash i is 0 and the whole string is used.
-                    int i = Selected_path.LastIndexOf("\\") + 1;
+                    // i points just after the last directory separator, so Substring(i, ...) gives
+                    // the bare file name. For example, "C:\\a\\ding.wav" gives i = 5 and "ding.wav".
+                    // Without a separator i is 0 and the whole string is used.
+                    int i = Selected_path.LastIndexOf(Path.DirectorySeparatorChar) + 1;
 
                     try
                     {
@@ -460,7 +460,7 @@ namespace EyesCare
                 {
                     string Selected_path;
                     Selected_path = ofd.FileName;
-                    int i = Selected_path.LastIndexOf("\\") + 1;
+                    int i = Selected_path.LastIndexOf(Path.DirectorySeparatorChar) + 1;
 
                     try
                     {

@@ -32,11 +32,53 @@ namespace EyesCare.Tests
             Directory.CreateDirectory(Home);
             // As start.sh does: the Run key Windows always has.
             Directory.CreateDirectory(Path.Combine(Home, ".mono/registry/CurrentUser/software/microsoft/windows/currentversion/run"));
-            // PictureF loads its built-in pictures from beside the running exe, here the test host.
-            string pictures = Path.Combine(Application.StartupPath, "Pictures");
-            Directory.CreateDirectory(pictures);
-            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Pictures")))
-                File.Copy(file, Path.Combine(pictures, Path.GetFileName(file)), true);
+            // The program looks for its pictures and help files beside the running exe, here the test host.
+            string output = AppDomain.CurrentDomain.BaseDirectory;
+            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Pictures"));
+            foreach (string file in Directory.GetFiles(Path.Combine(output, "Pictures")).Concat(Directory.GetFiles(output, "*.chm")))
+                File.Copy(file, Path.Combine(Application.StartupPath, file.Substring(output.Length).TrimStart('/')), true);
+            // As Program.Main does.
+            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Eyes_Care", "WAV"));
+            // As start.sh does: the stand-ins for the help viewer and the web browser.
+            string stubs = Path.GetFullPath(Path.Combine(output, "../../../../../stubs"));
+            Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", Path.Combine(stubs, "help-viewer"));
+            Environment.SetEnvironmentVariable("PATH", stubs + ":" + Environment.GetEnvironmentVariable("PATH"));
+        }
+
+        /// <summary>Waits up to 5 s for a stand-in (stubs/) to report a line that contains text.</summary>
+        public static bool Reported(string text)
+        {
+            string log = Path.Combine(Home, "eyescare-stubs.log");
+            for (int i = 0; i < 50; i++)
+            {
+                if (File.Exists(log) && File.ReadAllText(log).Contains(text)) return true;
+                System.Threading.Thread.Sleep(100);
+            }
+            return false;
+        }
+
+        /// <summary>Answers the next MessageBox with its default button and returns its text.</summary>
+        public static Func<string> AnswerBox(Action then = null)
+        {
+            string text = null;
+            Answer("MessageBoxForm", f =>
+            {
+                text = f.Text + ": " + Get<string>(f, "msgbox_text");
+                if (then != null) then();
+                f.Close();
+            });
+            return () => text;
+        }
+
+        /// <summary>Picks path in the next open-file dialog, through the dialog's own name box and Open button.</summary>
+        public static void ChooseFile(string path)
+        {
+            Answer("DialogForm", f =>
+            {
+                FileDialog dialog = Get<FileDialog>(f, "owner");
+                ((Control)typeof(FileDialog).GetField("fileNameComboBox", All).GetValue(dialog)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", All).GetValue(dialog)).PerformClick();
+            });
         }
 
         /// <summary>Closes every window, resets the settings and the static state of the forms.</summary>
