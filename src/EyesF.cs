@@ -378,8 +378,6 @@ namespace EyesCare
             }
             _form_loaded = true;
 
-            //defualt language  
-            Settings1.Default.Language = "English";
             SetLanguage(Settings1.Default.Language);
 
             Load_Settings();

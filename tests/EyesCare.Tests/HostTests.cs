@@ -23,7 +23,7 @@ namespace EyesCare.Tests
 
             Ui.Click(eyes, "SysTrayCMS_About_Click");
 
-            Assert.Equal("Version " + Application.ProductVersion, version);
+            Assert.Equal("Version 1.0.0", version);
             Assert.True(Ui.Reported("browser: " + SettingsF.TeldaVanUrl_En));
         }
 
@@ -62,15 +62,11 @@ namespace EyesCare.Tests
         [Fact]
         public void LogoAndLabelOpenTheProductWebsite()
         {
-            Ui.Reset();
-            Settings1.Default.SetBackground = true;
-            Settings1.Default.Save();
-            EyesF eyes = Ui.StartStopped();
+            EyesF eyes = Ui.StartPictureBreak();
             Ui.Click(eyes, "EyesF_TeldaVanL_Click");
             Assert.True(Ui.Reported("browser: " + SettingsF.EyesCareUrl_En));
 
             File.Delete(Path.Combine(Ui.Home, "eyescare-stubs.log"));
-            Ui.Click(eyes, "SysTrayCMS_StartBreak_Click");
             Ui.Click(Application.OpenForms["PictureF"], "PictureF_TeldaVanFormulaPB_Click");
             Assert.True(Ui.Reported("browser: " + SettingsF.EyesCareUrl_En));
         }

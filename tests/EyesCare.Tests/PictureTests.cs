@@ -8,18 +8,6 @@ namespace EyesCare.Tests
 {
     public class PictureTests
     {
-        /// <summary>Starts a break with the background picture on, after the test's own settings.</summary>
-        static EyesF StartPictureBreak(Action settings = null)
-        {
-            Ui.Reset();
-            Settings1.Default.SetBackground = true;
-            if (settings != null) settings();
-            Settings1.Default.Save();
-            EyesF eyes = Ui.StartStopped();
-            Ui.Click(eyes, "SysTrayCMS_StartBreak_Click");
-            return eyes;
-        }
-
         static PictureF Picture()
         {
             return (PictureF)Application.OpenForms["PictureF"];
@@ -47,7 +35,7 @@ namespace EyesCare.Tests
         [Fact]
         public void PictureBreakShowsTheBuiltInPictureFullScreenWithItsCountdown()
         {
-            EyesF eyes = StartPictureBreak();
+            EyesF eyes = Ui.StartPictureBreak();
 
             Assert.NotNull(Picture());
             Assert.False(eyes.Visible);
@@ -69,7 +57,7 @@ namespace EyesCare.Tests
         public void OneChosenPictureIsShownZoomed()
         {
             string file = Path.Combine(Folder("one", "mine.png"), "mine.png");
-            StartPictureBreak(() => Settings1.Default.OneBackgroundPicturePath = file);
+            Ui.StartPictureBreak(() => Settings1.Default.OneBackgroundPicturePath = file);
 
             Assert.Equal(file, Shown().ImageLocation);
             Assert.Equal(PictureBoxSizeMode.Zoom, Shown().SizeMode);
@@ -79,7 +67,7 @@ namespace EyesCare.Tests
         public void FolderPictureSkipsFilesThatAreNotPictures()
         {
             string folder = Folder("mixed", "a.txt", "b.png", "c.txt", "d.txt");
-            StartPictureBreak(() =>
+            Ui.StartPictureBreak(() =>
             {
                 Settings1.Default.OneBackgroundPicturePath = "";
                 Settings1.Default.MoreBackgroundPics = true;
@@ -95,7 +83,7 @@ namespace EyesCare.Tests
             foreach (string folder in new[] { Folder("empty"), Folder("texts", "a.txt", "b.txt") })
             {
                 string error = null;
-                StartPictureBreak(() =>
+                Ui.StartPictureBreak(() =>
                 {
                     Ui.Answer("MessageBoxForm", f => { error = f.Text; f.Close(); });
                     Settings1.Default.OneBackgroundPicturePath = "";
@@ -111,7 +99,7 @@ namespace EyesCare.Tests
         [Fact]
         public void HideAsksFirstAndTheBreakGoesOnHidden()
         {
-            EyesF eyes = StartPictureBreak();
+            EyesF eyes = Ui.StartPictureBreak();
 
             Ui.AnswerMessage(false);
             Ui.Click(Picture(), "PictureF_BackgroundPicPB_Click");
@@ -128,7 +116,7 @@ namespace EyesCare.Tests
         [Fact]
         public void SettingsAndExerciseButtonsOpenTheirWindows()
         {
-            StartPictureBreak();
+            Ui.StartPictureBreak();
             Ui.Click(Picture(), "PictureF_SettingsB_Click");
             Ui.Click(Picture(), "PictureF_ExerciseB_Click");
             Assert.NotNull(Application.OpenForms["SettingsF"]);

@@ -203,11 +203,7 @@ namespace EyesCare.Tests
         [Fact]
         public void ColourSchemeRecoloursOpenWindowsAndIsSavedAsItsNumber()
         {
-            Ui.Reset();
-            Settings1.Default.SetBackground = true;
-            Settings1.Default.Save();
-            EyesF eyes = Ui.StartStopped();
-            Ui.Click(eyes, "SysTrayCMS_StartBreak_Click");
+            EyesF eyes = Ui.StartPictureBreak();
             Form picture = Application.OpenForms["PictureF"];
             Ui.Click(eyes, "SysTrayCMS_EyeExercise_Click");
             Form exercise = Application.OpenForms["ExerciseF"];

@@ -95,6 +95,7 @@ namespace EyesCare.Tests
                 f.Dispose();
             }
             started.Clear();
+            System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
             Settings1.Default.Reset();
             Settings1.Default.FirstRun = firstRun;
             Settings1.Default.Save();
@@ -117,6 +118,18 @@ namespace EyesCare.Tests
             started.Add(eyes);
             eyes.Show();
             Application.DoEvents();
+            return eyes;
+        }
+
+        /// <summary>Starts a break with the background picture on, after the test's own settings.</summary>
+        public static EyesF StartPictureBreak(Action settings = null)
+        {
+            Reset();
+            Settings1.Default.SetBackground = true;
+            if (settings != null) settings();
+            Settings1.Default.Save();
+            EyesF eyes = StartStopped();
+            Click(eyes, "SysTrayCMS_StartBreak_Click");
             return eyes;
         }
 
