@@ -85,8 +85,6 @@ namespace EyesCare.Tests
         public static void Reset(bool firstRun = false)
         {
             foreach (Timer t in answers) t.Dispose();
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "BalloonWindow").ToList())
-                f.Close();
             answers.Clear();
             foreach (Form f in Application.OpenForms.Cast<Form>().Concat(started).Distinct().ToList())
             {
