@@ -21,8 +21,11 @@ namespace EyesCare.Tests
         static readonly List<Timer> answers = new List<Timer>();
         // Mono can drop a window from Application.OpenForms when it recreates its handle.
         static readonly List<EyesF> started = new List<EyesF>();
-        /// <summary>The HOME that test.runsettings gives the test process (Mono reads HOME once, at start).</summary>
-        public const string Home = "/tmp/eyescare-tests-home";
+        /// <summary>
+        /// The HOME that test.runsettings gives the test process (Mono reads HOME once, at start).
+        /// Not a const: reading it runs the static constructor, which clears it, before a test puts files there.
+        /// </summary>
+        public static readonly string Home = "/tmp/eyescare-tests-home";
 
         static Ui()
         {
