@@ -1634,13 +1634,7 @@ namespace EyesCare
             {
                 try
                 {
-                    // .NET's Help.ShowHelp refuses a help file that does not exist; Mono's hands
-                    // any path to its help viewer.
-                    if (!System.IO.File.Exists(Application.StartupPath + @"\" + _help_file_sk))
-                    {
-                        throw new System.IO.FileNotFoundException();
-                    }
-                    Help.ShowHelp(this, Application.StartupPath + @"\" + _help_file_sk);
+                    ShowHelpFile(_help_file_sk);
                 }
                 catch
                 {
@@ -1651,19 +1645,27 @@ namespace EyesCare
             {
                 try
                 {
-                    // .NET's Help.ShowHelp refuses a help file that does not exist; Mono's hands
-                    // any path to its help viewer.
-                    if (!System.IO.File.Exists(Application.StartupPath + @"\" + _help_file_en))
-                    {
-                        throw new System.IO.FileNotFoundException();
-                    }
-                    Help.ShowHelp(this, Application.StartupPath + @"\" + _help_file_en);
+                    ShowHelpFile(_help_file_en);
                 }
                 catch
                 {
                     MessageBox.Show("Help file is corrupted or is not existed!!", "Error 50", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
+        }
+
+        /// <summary>
+        /// Shows a help file from beside the exe. .NET's Help.ShowHelp refuses a file that does
+        /// not exist; Mono's hands any path to its help viewer, so the check is made here.
+        /// </summary>
+        private void ShowHelpFile(string file)
+        {
+            string path = Application.StartupPath + @"\" + file;
+            if (!System.IO.File.Exists(path))
+            {
+                throw new System.IO.FileNotFoundException(path);
+            }
+            Help.ShowHelp(this, path);
         }
 
         private void EyesF_TeldaVanPB_Click(object sender, EventArgs e)
