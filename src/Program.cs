@@ -30,7 +30,12 @@ namespace EyesCare
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new EyesF());
+            EyesF eyes = new EyesF();
+            Application.Run(eyes);
+            // Mono removes a tray icon still shown at exit from its finalizer, which can hang the
+            // runtime on the X connection. Hidden here, it goes however the message loop ended:
+            // by Exit, or by Mono when the main window's X window is destroyed.
+            eyes.EyesF_NotifyIcon.Visible = false;
         }
     }
 }
