@@ -729,6 +729,7 @@ namespace EyesCare
 
                 // CenterToScreen overrides the location set just above.
                 CenterToScreen();
+                RenewTopMost();
                 base.Show();
                 ShowInTaskbar = true;
                 WindowState = FormWindowState.Normal;
@@ -849,6 +850,20 @@ namespace EyesCare
             this.Hide();
             Set_taskbar();
 
+        }
+
+        /// <summary>
+        /// Called before the break window shows. Under X the window manager drops a window's
+        /// "above" state when it is hidden, and Mono asks for it again only when TopMost changes;
+        /// on Windows it holds across Hide and Show.
+        /// </summary>
+        private void RenewTopMost()
+        {
+            if (TopMost)
+            {
+                TopMost = false;
+                TopMost = true;
+            }
         }
 
         public void EyesF_Close()
@@ -1229,6 +1244,7 @@ namespace EyesCare
                 {
                     Location = new Point(0, 0);
                     CenterToScreen();
+                    RenewTopMost();
                     base.Show();
                     WindowState = FormWindowState.Normal;
 

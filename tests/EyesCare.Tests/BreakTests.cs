@@ -203,8 +203,33 @@ namespace EyesCare.Tests
             Settings1.Default.Save();
 
             Ui.Click(eyes, "SysTrayCMS_StartBreak_Click");
-
             Assert.True(eyes.TopMost);
+
+            // A window manager drops the "above" state of a hidden window: a hidden break shown
+            // again, and the next break, ask for it anew.
+            object hwnd = typeof(Form).Assembly.GetType("System.Windows.Forms.Hwnd").GetMethod("ObjectFromHandle").Invoke(null, new object[] { eyes.Handle });
+            string window = "0x" + Ui.Get<IntPtr>(hwnd, "whole_window").ToString("x");
+            Action startBreakOnTop = () =>
+            {
+                Xprop("-id " + window + " -remove _NET_WM_STATE");
+                Ui.Click(eyes, "SysTrayCMS_StartBreak_Click");
+                Application.DoEvents();
+                Assert.Contains("_NET_WM_STATE_ABOVE", Xprop("-id " + window + " _NET_WM_STATE"));
+            };
+            Ui.Click(eyes, "EyesF_HideB_Click");
+            startBreakOnTop();
+            Ui.AnswerMessage(true);
+            Ui.Click(eyes, "EyesF_CancelB_Click");
+            startBreakOnTop();
+        }
+
+        /// <summary>Runs xprop, which reads and changes the properties of X windows, and returns what it prints.</summary>
+        static string Xprop(string arguments)
+        {
+            var xprop = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xprop", arguments) { UseShellExecute = false, RedirectStandardOutput = true });
+            string output = xprop.StandardOutput.ReadToEnd();
+            xprop.WaitForExit();
+            return output;
         }
 
         [Fact]
