@@ -306,8 +306,10 @@ namespace EyesCare
             
             Eye_Open = 5;
             EyeTmr = 0;
+            OneExerciseTmr = 0;
             EyeOpenTmr = 0;
 			Exercise_Data_Index = 0;
+            Running_exercise = false;
 
 
             //set left eye startup position

@@ -151,10 +151,9 @@ namespace EyesCare
 
         private void PictureF_EndBreakB_Click(object sender, EventArgs e)
         {
-            EyesF ee = new EyesF();
+            EyesF ee = this.Eyes_form;
             ee.End_BreakByUser();
             ee.Set_taskbar();
-            ee.Dispose();
             // Zero width empties the filled part of the progress bar.
             this.PictureF_ProgressBarFront.Width = 0;
         }

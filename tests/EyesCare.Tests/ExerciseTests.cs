@@ -8,7 +8,11 @@ namespace EyesCare.Tests
         static ExerciseF Open()
         {
             Ui.Reset();
-            EyesF eyes = Ui.StartStopped();
+            return Open(Ui.StartStopped());
+        }
+
+        static ExerciseF Open(EyesF eyes)
+        {
             Ui.Click(eyes, "SysTrayCMS_EyeExercise_Click");
             ExerciseF exercise = (ExerciseF)Application.OpenForms["ExerciseF"];
             Timer(exercise, "ExerciseF_Timer1").Stop();
@@ -89,6 +93,26 @@ namespace EyesCare.Tests
 
             Ui.Click(exercise, "button1_Click");
             Assert.Null(Application.OpenForms["ExerciseF"]);
+        }
+
+        [Fact]
+        public void AnExerciseOpenedAgainBlinksAndMovesFromTheStart()
+        {
+            Ui.Reset();
+            EyesF eyes = Ui.StartStopped();
+            ExerciseF exercise = Open(eyes);
+            Ticks(exercise, "ExerciseF_Timer1", 30);
+            Ui.Click(exercise, "ExerciseF_PlayB_Click");
+            Ticks(exercise, "ExerciseF_Timer1", 10);
+            // Closed during Play: the next window starts from the beginning.
+            Ui.Click(exercise, "button1_Click");
+
+            exercise = Open(eyes);
+            Ticks(exercise, "ExerciseF_Timer1", 9);
+            Assert.False(exercise.EyesOpen);
+            Ui.Click(exercise, "ExerciseF_PlayB_Click");
+            Ticks(exercise, "ExerciseF_Timer1", 1);
+            Assert.Equal(1, exercise.Exercise_Data_Index);
         }
 
         [Fact]

@@ -47,10 +47,13 @@ namespace EyesCare.Tests
             Assert.Equal("04:00", Picture().PictureF_ElapsedTimeTB.Text);
             Assert.Equal((eyes.Picturef_progressBar_width - 7) / 5, Picture().PictureF_ProgressBarFront.Width);
 
+            // As a reminder leaves it; End break puts the running program's icon back to normal.
+            eyes.EyesF_NotifyIcon.Icon = Properties.Resources.eyes_red;
             Ui.AnswerMessage(true);
             Ui.Click(Picture(), "PictureF_EndBreakB_Click");
             Assert.False(eyes.EyesF_active);
             Assert.Null(Picture());
+            Assert.False(Ui.RedIcon(eyes));
         }
 
         [Fact]
