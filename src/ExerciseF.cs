@@ -562,8 +562,8 @@ namespace EyesCare
                     Eye_In2_Position[1] = Eye_In2_Position_Start[1];
                     PlaySound();
                 }
-                // This also runs on the final tick, leaving the angle at -2; Timer1_tick sets it
-                // back to 0 before the next rounding.
+                // This also runs on the final tick, leaving the angle at -2; Play and Timer1_tick
+                // set it back to 0 before the next rounding.
                 Round_angle -= 2;
                 if (Eyes_form.Language == "SK")
                 {
@@ -585,6 +585,10 @@ namespace EyesCare
             // wait is met.
             Running_exercise = true;
 			Exercise_Data_Index = 0;
+            // Set here too, as the hand-over to rounding sets them, so that a pause resumed before
+            // the hand-over starts rounding from the beginning.
+            Round_angle = 0;
+            Round_clockwise = true;
             if (Eyes_form.Language == "SK")
             {
                 ExerciseF_InstructionsT.Text = Eye_Exercise_Text_Sk[(Exercise_Data_Index / 4)];

@@ -470,13 +470,13 @@ namespace EyesCare
   
             }
   
-            // SecTmr wraps from 60 back to 1, not 0, so SecTmr == 1 is seen exactly once for each
-            // MinTmr value. The reminder checks rely on that so a balloon is shown only once per
-            // minute.
+            // SecTmr counts 60 ticks a minute and wraps from 60 back to 0, so SecTmr == 1 is seen
+            // exactly once for each MinTmr value. The reminder checks rely on that so a balloon is
+            // shown only once per minute.
             SecTmr++;
             if (SecTmr == 60)
             {
-                SecTmr = 1;
+                SecTmr = 0;
                 MinTmr++;
             }
 

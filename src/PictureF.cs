@@ -249,8 +249,8 @@ namespace EyesCare
                 else
                 {
                     // Every file matches "*.*", so files that are not pictures are only sorted out
-                    // when Load throws in the loop below.
-                    string[] fileList = Directory.GetFiles(Settings1.Default.MoreBackgroundPicsPath, "*.*");
+                    // when Load throws in the loop below. A folder that is gone counts as empty.
+                    string[] fileList = Directory.Exists(Settings1.Default.MoreBackgroundPicsPath) ? Directory.GetFiles(Settings1.Default.MoreBackgroundPicsPath, "*.*") : new string[0];
 
                     if ((fileList.Length) > 0)
                     {

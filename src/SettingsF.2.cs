@@ -377,8 +377,11 @@ namespace EyesCare
                         // The sound is copied into the program's WAV folder under the user's
                         // application data. Only the file name is stored, so the setting works
                         // even if the source file is later moved. The overwrite flag set to true
-                        // replaces any earlier file with the same name.
-                        File.Copy(Selected_path, Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Eyes_Care\\WAV\\" + Selected_path.Substring(i, Selected_path.Length - i), true);
+                        // replaces any earlier file with the same name. A file picked from that
+                        // folder is already in place and is not copied onto itself.
+                        string target = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Eyes_Care\\WAV\\" + Selected_path.Substring(i, Selected_path.Length - i);
+                        if (Path.GetFullPath(Selected_path) != Path.GetFullPath(target))
+                            File.Copy(Selected_path, target, true);
                         // The text box is set only after the copy succeeds. If the copy fails, it
                         // keeps its previous name.
                         SettingsF_BeginSoundPathTB.Text = Selected_path.Substring(i, Selected_path.Length - i);
@@ -390,13 +393,11 @@ namespace EyesCare
                         EyesF eye = new EyesF();
                         if (eye.Language == "SK")
                         {
-                            // The message quotes the text box value from before this selection,
-                            // not the file that failed to copy.
-                            MessageBox.Show("Nedá sa skopírovať súbor " + SettingsF_BeginSoundPathTB.Text + " do cieľového adresára !!" + Environment.NewLine + "Prosím, vyberte nový súbor alebo zmeňte jeho parametre!!", "Error 21", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            MessageBox.Show("Nedá sa skopírovať súbor " + Selected_path + " do cieľového adresára !!" + Environment.NewLine + "Prosím, vyberte nový súbor alebo zmeňte jeho parametre!!", "Error 21", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                         else
                         {
-                            MessageBox.Show("Cannot copy picture " + SettingsF_BeginSoundPathTB.Text + " to destination folder!!" + Environment.NewLine + " Pls, selected new file or change its parameters !!", "Error 21", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            MessageBox.Show("Cannot copy picture " + Selected_path + " to destination folder!!" + Environment.NewLine + " Pls, selected new file or change its parameters !!", "Error 21", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
 
                         // After a failed copy the start sound is switched off, so the break does
@@ -466,7 +467,9 @@ namespace EyesCare
                     {
                         // This follows the same copy rule as the start sound. On failure, though,
                         // the end-sound checkbox and controls are left as they were.
-                        File.Copy(Selected_path, Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Eyes_Care\\WAV\\" + Selected_path.Substring(i, Selected_path.Length - i), true);
+                        string target = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Eyes_Care\\WAV\\" + Selected_path.Substring(i, Selected_path.Length - i);
+                        if (Path.GetFullPath(Selected_path) != Path.GetFullPath(target))
+                            File.Copy(Selected_path, target, true);
                         SettingsF_EndSoundPathTB.Text = Selected_path.Substring(i, Selected_path.Length - i);
                     }
                     catch
@@ -474,11 +477,11 @@ namespace EyesCare
                         EyesF eye = new EyesF();
                         if (eye.Language == "SK")
                         {
-                            MessageBox.Show("Nedá sa skopírovať súbor " + SettingsF_EndSoundPathTB.Text + " do cieľového adresára !!" + Environment.NewLine + "Prosím, vyberte nový súbor alebo zmeňte jeho parametre!!", "Error 21", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            MessageBox.Show("Nedá sa skopírovať súbor " + Selected_path + " do cieľového adresára !!" + Environment.NewLine + "Prosím, vyberte nový súbor alebo zmeňte jeho parametre!!", "Error 21", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                         else
                         {
-                            MessageBox.Show("Cannot copy picture " + SettingsF_EndSoundPathTB.Text + " to destination folder!!" + Environment.NewLine + " Pls, selected new file or change its parameters !!", "Error 21", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            MessageBox.Show("Cannot copy picture " + Selected_path + " to destination folder!!" + Environment.NewLine + " Pls, selected new file or change its parameters !!", "Error 21", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
 
                     }

@@ -113,12 +113,37 @@ namespace EyesCare
             return atat;
         }
 
+        /// <summary>
+        /// The minute boxes take digits only, but a box can still be empty, pasted into or too
+        /// large. Such a box that Save_Settings reads gives a warning, and the caller does not
+        /// save, so the user can correct it. The interval is read only for periodic breaks.
+        /// </summary>
+        private bool Minutes_entered()
+        {
+            UInt16 minutes;
+            int notice;
+            if (UInt16.TryParse(SettingsF_PauseDurationT.Text, out minutes) && int.TryParse(SettingsF_NotifyBalloonT.Text, out notice)
+                && (!SettingsF_PeriodOB.Checked || UInt16.TryParse(SettingsF_PeriodDurationT.Text, out minutes)))
+            {
+                return true;
+            }
+            if (Eyes_form.Language == "SK")
+                MessageBox.Show("Prosím, vyplňte každé pole minút číslom.", "Zdrave Oci", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            else
+                MessageBox.Show("Please, fill every minutes field with a number.", "EyesCare", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return false;
+        }
+
         private void SettingsF_OkB_Click(object sender, EventArgs e)
         {
-            // Unregistered users cannot set an interval below 180; a smaller entry is raised to
-            // 180 before saving. A non-numeric or negative entry makes UInt16.Parse throw here,
-            // before anything is saved.
-            if (Settings_Full_version == false && UInt16.Parse(SettingsF_PeriodDurationT.Text) < 180)
+            if (!Minutes_entered())
+            {
+                return;
+            }
+            // Unregistered users cannot set an interval below 180; a smaller or empty entry is
+            // raised to 180 before saving.
+            UInt16 interval;
+            if (Settings_Full_version == false && (!UInt16.TryParse(SettingsF_PeriodDurationT.Text, out interval) || interval < 180))
             {
                 SettingsF_PeriodDurationT.Text = "180";
             }
@@ -438,7 +463,7 @@ namespace EyesCare
 
         private void Save_Settings()
         {
-            // Pause duration must parse as UInt16; otherwise this throws before anything is saved.
+            // The callers have checked with Minutes_entered that the minute boxes read here parse.
             Settings1.Default.PauseDuration = UInt16.Parse(SettingsF_PauseDurationT.Text);
             Settings1.Default.Language = SettingsF_LanguageCB.Text;
             Settings1.Default.AutoRunExercise = SettingsF_AutoRunExerciseCB.Checked;
@@ -542,7 +567,7 @@ namespace EyesCare
                     }
                     Settings1.Default.RunAfterStartup = false;
                 }
-
+                key.Close();
             }
             if (SettingsF_LockDesktopCB.Checked != Settings1.Default.LockDesktop)
             {
@@ -568,8 +593,6 @@ namespace EyesCare
                 Settings1.Default.ColorScheme = 2;
             }
             Settings1.Default.NotifyBreak = SettingsF_NotifyBalloonCB.Checked;
-            // Convert.ToInt32 throws on non-numeric text, after the earlier settings have been set
-            // in memory but before Save writes them.
             Settings1.Default.NotifyTime = System.Convert.ToInt32(SettingsF_NotifyBalloonT.Text);
 
             Settings1.Default.Save();

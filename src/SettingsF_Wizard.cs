@@ -160,7 +160,7 @@ namespace EyesCare
             }
             else
             {
-                InstrucionPanel_StepNameL.Text = "Step 12 / 14 - Settings confirmation";
+                InstrucionPanel_StepNameL.Text = "Step 12 / 14 - Select color scheme";
                 instruction = "With control Color Scheme you can set one from 3 different color scheme for break window and for Eye Exercise window.\nYou can select color scheme Clasic, Azur, Nature";
                 InstrucionPanel_RichTextBox1.Text = instruction;
                 
@@ -536,6 +536,10 @@ namespace EyesCare
 
         private void SettingsF_Wizard_FinishB_Click(object sender, EventArgs e)
         {
+            if (!Minutes_entered())
+            {
+                return;
+            }
             // Settings are saved before the form is closed, so the summary below is shown only
             // after the save has been done.
             Save_Settings();

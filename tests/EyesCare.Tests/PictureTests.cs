@@ -83,7 +83,7 @@ namespace EyesCare.Tests
         [Fact]
         public void FolderWithoutPicturesGivesError11AndTheBuiltInPicture()
         {
-            foreach (string folder in new[] { Folder("empty"), Folder("texts", "a.txt", "b.txt") })
+            foreach (string folder in new[] { Folder("empty"), Folder("texts", "a.txt", "b.txt"), Path.Combine(Ui.Home, "gone") })
             {
                 string error = null;
                 Ui.StartPictureBreak(() =>

@@ -98,6 +98,14 @@ namespace EyesCare.Tests
                     Assert.Equal(key != '7' && key != (char)8, press.Handled);
                 }
             }
+
+            // A box left empty gives a warning, and the window stays open to correct it.
+            C<TextBox>(s, "PeriodDurationT").Text = "";
+            string warning = null;
+            Ui.Answer("MessageBoxForm", f => { warning = f.Text; f.Close(); });
+            Ui.Click(s, "SettingsF_OkB_Click");
+            Assert.Equal("EyesCare", warning);
+            Assert.NotNull(Application.OpenForms["SettingsF"]);
         }
 
         [Fact]
@@ -172,6 +180,11 @@ namespace EyesCare.Tests
             Ui.Click(s, "SettingsF_Wizard_BackB_Click");
             Assert.Equal(13, s.Wizard_step);
             Ui.Click(s, "SettingsF_Wizard_NextB_Click");
+            C<TextBox>(s, "PauseDurationT").Text = "";
+            Ui.Answer("MessageBoxForm", f => f.Close());
+            Ui.Click(s, "SettingsF_Wizard_FinishB_Click");
+            Assert.NotNull(Application.OpenForms["SettingsF"]);
+            C<TextBox>(s, "PauseDurationT").Text = "7";
 
             string closing = null;
             Ui.Answer("MessageBoxForm", f => { closing = f.Text; f.Close(); });
