@@ -101,10 +101,9 @@ namespace EyesCare.Tests
 
             // A box left empty gives a warning, and the window stays open to correct it.
             C<TextBox>(s, "PeriodDurationT").Text = "";
-            string warning = null;
-            Ui.Answer("MessageBoxForm", f => { warning = f.Text; f.Close(); });
+            Func<string> warning = Ui.AnswerBox();
             Ui.Click(s, "SettingsF_OkB_Click");
-            Assert.Equal("EyesCare", warning);
+            Assert.Equal("EyesCare: Please, fill every minutes field with a number.", warning());
             Assert.NotNull(Application.OpenForms["SettingsF"]);
         }
 
@@ -181,7 +180,7 @@ namespace EyesCare.Tests
             Assert.Equal(13, s.Wizard_step);
             Ui.Click(s, "SettingsF_Wizard_NextB_Click");
             C<TextBox>(s, "PauseDurationT").Text = "";
-            Ui.Answer("MessageBoxForm", f => f.Close());
+            Ui.AnswerBox();
             Ui.Click(s, "SettingsF_Wizard_FinishB_Click");
             Assert.NotNull(Application.OpenForms["SettingsF"]);
             C<TextBox>(s, "PauseDurationT").Text = "7";
