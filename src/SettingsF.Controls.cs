@@ -16,7 +16,7 @@ namespace EyesCare
 
        
 
-        #region  // *************** Settings_ExactTimeOB_Selected ********** z EyesF.cs
+        #region Radio handles
         /// <summary>
         /// Unlocks the exact-time break controls. Slots 1 and 2 are always enabled; slots 3 to 8
         /// are enabled only in the full version. The interval controls are greyed out in the same
@@ -88,7 +88,7 @@ namespace EyesCare
         #endregion
 
 
-        #region *************** settings ********** z SettingsF.cs
+        #region Settings controls
         private void SettingsF_RunAfterStartUpCB_CheckedChanged(object sender, EventArgs e)
         {
 
@@ -687,7 +687,7 @@ namespace EyesCare
 
         }
         #endregion
-        #region *************** Settings wizard ********** z SettingsF.cs
+        #region Settings wizard
 
 
         /// <summary>
