@@ -464,30 +464,30 @@ namespace EyesCare
             Invalidate();
         }
 
-        private void DrawEyesOut(Graphics e)
+        private void DrawEyesOut(Graphics g)
         {
             // Closed eyes become solid black ovals, and DrawEyesIn then draws no pupils.
             if (EyesOpen)
             {
-                e.FillEllipse(Brush_White, new Rectangle(Eye_Out1_Position[0], Eye_Out1_Position[1], Eye_Out1_Dimension[0], Eye_Out1_Dimension[1]));
-                e.FillEllipse(Brush_White, new Rectangle(Eye_Out2_Position[0], Eye_Out2_Position[1], Eye_Out2_Dimension[0], Eye_Out2_Dimension[1]));
-                e.DrawEllipse(Pen_EyeOut, Eye_Out1_Position[0], Eye_Out1_Position[1], Eye_Out1_Dimension[0], Eye_Out1_Dimension[1]);
-                e.DrawEllipse(Pen_EyeOut, Eye_Out2_Position[0], Eye_Out2_Position[1], Eye_Out2_Dimension[0], Eye_Out2_Dimension[1]);
+                g.FillEllipse(Brush_White, new Rectangle(Eye_Out1_Position[0], Eye_Out1_Position[1], Eye_Out1_Dimension[0], Eye_Out1_Dimension[1]));
+                g.FillEllipse(Brush_White, new Rectangle(Eye_Out2_Position[0], Eye_Out2_Position[1], Eye_Out2_Dimension[0], Eye_Out2_Dimension[1]));
+                g.DrawEllipse(Pen_EyeOut, Eye_Out1_Position[0], Eye_Out1_Position[1], Eye_Out1_Dimension[0], Eye_Out1_Dimension[1]);
+                g.DrawEllipse(Pen_EyeOut, Eye_Out2_Position[0], Eye_Out2_Position[1], Eye_Out2_Dimension[0], Eye_Out2_Dimension[1]);
             }
             else
             {
                 //eye is closing
-                e.FillEllipse(Brush_EyeOut, new Rectangle(Eye_Out1_Position[0], Eye_Out1_Position[1], Eye_Out1_Dimension[0], Eye_Out1_Dimension[1]));
-                e.FillEllipse(Brush_EyeOut, new Rectangle(Eye_Out2_Position[0], Eye_Out2_Position[1], Eye_Out2_Dimension[0], Eye_Out2_Dimension[1]));
+                g.FillEllipse(Brush_EyeOut, new Rectangle(Eye_Out1_Position[0], Eye_Out1_Position[1], Eye_Out1_Dimension[0], Eye_Out1_Dimension[1]));
+                g.FillEllipse(Brush_EyeOut, new Rectangle(Eye_Out2_Position[0], Eye_Out2_Position[1], Eye_Out2_Dimension[0], Eye_Out2_Dimension[1]));
             }
         }
 
-        private void DrawEyesIn(Graphics e)
+        private void DrawEyesIn(Graphics g)
         {
             if (EyesOpen)
             {
-                e.FillEllipse(Brush_Black, new Rectangle(Eye_In1_Position[0], Eye_In1_Position[1], Eye_In1_Dimension[0], Eye_In1_Dimension[1]));
-                e.FillEllipse(Brush_Black, new Rectangle(Eye_In2_Position[0], Eye_In2_Position[1], Eye_In2_Dimension[0], Eye_In2_Dimension[1]));
+                g.FillEllipse(Brush_Black, new Rectangle(Eye_In1_Position[0], Eye_In1_Position[1], Eye_In1_Dimension[0], Eye_In1_Dimension[1]));
+                g.FillEllipse(Brush_Black, new Rectangle(Eye_In2_Position[0], Eye_In2_Position[1], Eye_In2_Dimension[0], Eye_In2_Dimension[1]));
             }
         }
 

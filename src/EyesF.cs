@@ -88,7 +88,7 @@ namespace EyesCare
         private static bool _setMoreBackgroundPics = false;
         private static bool _pictureFormOpen = false;
         private static bool _breakPeriodically = false;
-        private static bool _close_from = false;
+        private static bool _close_form = false;
         private static bool _break_CancelledByUser = false;
 
         private static Int32 _notifyBalloonTime = 0;
@@ -271,8 +271,8 @@ namespace EyesCare
 
         public Boolean Close_Form
         {
-            get { return _close_from; }
-            set { _close_from = value; }
+            get { return _close_form; }
+            set { _close_form = value; }
         }
 
         public Boolean Break_CancelledByUser
@@ -368,7 +368,7 @@ namespace EyesCare
         /// wizard, while a full copy gets only the wizard. On later runs, a limited copy checks the
         /// stored code.
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void EyesF_Load(object sender, EventArgs e)
         {
             // Windows raises Load once; Mono raises it again whenever the window handle is
             // recreated, as each ShowInTaskbar change does, and that would reset a running break.
@@ -2123,7 +2123,7 @@ namespace EyesCare
             this.MaximizeBox = false;
             this.Name = "EyesF";
             this.Tag = "";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.EyesF_Load);
             this.SizeChanged += new System.EventHandler(this.EyesF_SizeChanged);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.EyesF_FormClosing);
             this.EyesF_SysTrayCMS.ResumeLayout(false);

@@ -98,16 +98,16 @@ namespace EyesCare
 
         void HideBreak()
         {
-            MessageF f1 = new MessageF();
+            MessageF YNquestion = new MessageF();
             if (this.Eyes_form.Language == "SK")
-            { f1.Message_text = "Prajete si skryť prestávku?" + Environment.NewLine + "Bude pokračovať na pozadí."; }
+            { YNquestion.Message_text = "Prajete si skryť prestávku?" + Environment.NewLine + "Bude pokračovať na pozadí."; }
             else
-            { f1.Message_text = "Do you want to hide break window ? " + Environment.NewLine + "It will continue on background."; }
-            f1.TopMost = true;
-            f1.ShowDialog();
+            { YNquestion.Message_text = "Do you want to hide break window ? " + Environment.NewLine + "It will continue on background."; }
+            YNquestion.TopMost = true;
+            YNquestion.ShowDialog();
 
             // Only OK hides the window; any other dialog result leaves the break on screen.
-            if (f1.DialogResult == System.Windows.Forms.DialogResult.OK)
+            if (YNquestion.DialogResult == System.Windows.Forms.DialogResult.OK)
             {
                 this.Close();
                 this.Eyes_form.Set_taskbar();
@@ -140,10 +140,10 @@ namespace EyesCare
             // a second click focuses it instead.
             if (Application.OpenForms["ExerciseF"] == null)
             {
-                ExerciseF f1 = new ExerciseF();
-                f1.Eyes_form = this.Eyes_form;
-                f1.ExerciseF_SetColorScheme(this.Eyes_form.Colors_Scheme[this.Eyes_form.ColorSchemeNo, 0], this.Eyes_form.Colors_Scheme[this.Eyes_form.ColorSchemeNo, 1]);
-                f1.Show();       
+                ExerciseF Exerciseform = new ExerciseF();
+                Exerciseform.Eyes_form = this.Eyes_form;
+                Exerciseform.ExerciseF_SetColorScheme(this.Eyes_form.Colors_Scheme[this.Eyes_form.ColorSchemeNo, 0], this.Eyes_form.Colors_Scheme[this.Eyes_form.ColorSchemeNo, 1]);
+                Exerciseform.Show();
             }
             else
                 Application.OpenForms["ExerciseF"].Focus();
@@ -151,9 +151,8 @@ namespace EyesCare
 
         private void PictureF_EndBreakB_Click(object sender, EventArgs e)
         {
-            EyesF ee = this.Eyes_form;
-            ee.End_BreakByUser();
-            ee.Set_taskbar();
+            this.Eyes_form.End_BreakByUser();
+            this.Eyes_form.Set_taskbar();
             // Zero width empties the filled part of the progress bar.
             this.PictureF_ProgressBarFront.Width = 0;
         }
@@ -164,9 +163,9 @@ namespace EyesCare
             // Opens settings only when none are open; otherwise the click does nothing.
             if (Application.OpenForms["SettingsF"] == null)
             {
-                SettingsF f1 = new SettingsF();
-                f1.Eyes_form = this.Eyes_form;
-                f1.Show();
+                SettingsF Settings = new SettingsF();
+                Settings.Eyes_form = this.Eyes_form;
+                Settings.Show();
             }
         }
 
@@ -257,7 +256,7 @@ namespace EyesCare
                         // Index of the last attempt in the loop below, not an index into fileList.
                         pic_count = fileList.Length - 1;
                         int pic_index = this.RandomNumber(0, fileList.Length);
-                        String randome_pic = fileList[pic_index];
+                        String random_pic = fileList[pic_index];
 
                         // Tries each file at most once, starting at the random index and wrapping
                         // around; with 5 files and pic_index 3 the order is 3, 4, 0, 1, 2. The
@@ -266,7 +265,7 @@ namespace EyesCare
                         {
                             try             //random picture is not picture
                             {
-                                this.PictureF_BackgroundPicPB.Load(randome_pic);
+                                this.PictureF_BackgroundPicPB.Load(random_pic);
                                 this.PictureF_BackgroundPicPB.SizeMode = PictureBoxSizeMode.Zoom;
                                 break;
                             }
@@ -278,7 +277,7 @@ namespace EyesCare
                                 if (i == pic_count)             //not loaded now picture
                                 {
                                     if (this.Eyes_form.Language == "SK")
-                                        MessageBox.Show("Vo vybranom adresári sa nenachádza žiadny vhodný obrázok!!   " + randome_pic + Environment.NewLine + "Prosím, vyberte adresár, v ktorom sú obrázky!!", "Error11", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                        MessageBox.Show("Vo vybranom adresári sa nenachádza žiadny vhodný obrázok!!   " + random_pic + Environment.NewLine + "Prosím, vyberte adresár, v ktorom sú obrázky!!", "Error11", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     else
                                         MessageBox.Show("No picture file in selected folder!!   " + Settings1.Default.MoreBackgroundPicsPath + Environment.NewLine + "Pls, selected new folder for background pictures in settings!!", "Error11", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
@@ -289,7 +288,7 @@ namespace EyesCare
                                     this.PictureF_BackgroundPicPB.SizeMode = PictureBoxSizeMode.CenterImage;
                                 }
                                 else
-                                    randome_pic = fileList[(pic_index + i + 1) % fileList.Length];
+                                    random_pic = fileList[(pic_index + i + 1) % fileList.Length];
                             }
                         }
                     }

@@ -588,22 +588,22 @@ namespace EyesCare
         /// </summary>
         private void SettingsF_ColorSchemeCB_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int nums = 0;
+            int schemeNo = 0;
             if (SettingsF_ColorSchemeCB.Text == "Classic")
             {
                 SettingsF_ColorSchemeCB.BackColor = Color.White;
-                nums = 0;
+                schemeNo = 0;
 
             }
             else if (SettingsF_ColorSchemeCB.Text == "Azur")
             {
                 SettingsF_ColorSchemeCB.BackColor = SystemColors.GradientActiveCaption;
-                nums = 1;
+                schemeNo = 1;
             }
             else if (SettingsF_ColorSchemeCB.Text == "Nature")
             {
                 SettingsF_ColorSchemeCB.BackColor = Color.DarkSeaGreen;
-                nums = 2;
+                schemeNo = 2;
             }
 
 
@@ -611,7 +611,7 @@ namespace EyesCare
             // and exercise forms below.
             if (Eyes_form != null)
             {
-                Eyes_form.EyesF_SetColorScheme(Eyes_form.Colors_Scheme[nums, 0], Eyes_form.Colors_Scheme[nums, 1], Eyes_form.Colors_Scheme[nums, 2]);
+                Eyes_form.EyesF_SetColorScheme(Eyes_form.Colors_Scheme[schemeNo, 0], Eyes_form.Colors_Scheme[schemeNo, 1], Eyes_form.Colors_Scheme[schemeNo, 2]);
 
             }
             // Open forms are found by their Name. The cast assumes the form named "PictureF" is of
@@ -621,7 +621,7 @@ namespace EyesCare
                 if (Eyes_form != null)
                 {
                     PictureF Pic_form = (PictureF)Application.OpenForms["PictureF"];
-                    Pic_form.PictureF_SetColorScheme(Eyes_form.Colors_Scheme[nums, 0], Eyes_form.Colors_Scheme[nums, 1], Eyes_form.Colors_Scheme[nums, 2]);
+                    Pic_form.PictureF_SetColorScheme(Eyes_form.Colors_Scheme[schemeNo, 0], Eyes_form.Colors_Scheme[schemeNo, 1], Eyes_form.Colors_Scheme[schemeNo, 2]);
                 }
             }
             if (Application.OpenForms["ExerciseF"] != null)
@@ -630,7 +630,7 @@ namespace EyesCare
                 {
                     ExerciseF Exercise_form = (ExerciseF)Application.OpenForms["ExerciseF"];
                     // The exercise form takes only the first two colours of the scheme.
-                    Exercise_form.ExerciseF_SetColorScheme(Eyes_form.Colors_Scheme[nums, 0], Eyes_form.Colors_Scheme[nums, 1]);
+                    Exercise_form.ExerciseF_SetColorScheme(Eyes_form.Colors_Scheme[schemeNo, 0], Eyes_form.Colors_Scheme[schemeNo, 1]);
                 }
             }
             // Focus is moved to OK so the combo box stops drawing its selection highlight over the

@@ -105,12 +105,11 @@ namespace EyesCare
         /// </summary>
         public static string getUserDataPath()
         {
-            // atat - after all the tribulations
-            string atat = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-            atat = Path.Combine(atat, "EyesCare");
-            if (!Directory.Exists(atat)) // if it doesn't exist, create
-                Directory.CreateDirectory(atat);
-            return atat;
+            string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+            path = Path.Combine(path, "EyesCare");
+            if (!Directory.Exists(path)) // if it doesn't exist, create
+                Directory.CreateDirectory(path);
+            return path;
         }
 
         /// <summary>
@@ -154,26 +153,26 @@ namespace EyesCare
 
             if (Settings_Full_version == false)
             {
-                var MessageF = new MessageF();
-                MessageF.Width = 400;
+                MessageF Register_question = new MessageF();
+                Register_question.Width = 400;
 
                 if (Eyes_form.Language == "SK")
                 {
-                    MessageF.Message_text = "Ak chcete povoliť všetky nastavenia, zaregistrujte sa prosím." + Environment.NewLine + "Registrujte sa na oficiálnej stránke programu " + EyesCareUrl + "." + Environment.NewLine + " Chcete sa zaregistrovať teraz?";
+                    Register_question.Message_text = "Ak chcete povoliť všetky nastavenia, zaregistrujte sa prosím." + Environment.NewLine + "Registrujte sa na oficiálnej stránke programu " + EyesCareUrl + "." + Environment.NewLine + " Chcete sa zaregistrovať teraz?";
                 }
                 else
                 {
-                    MessageF.Message_text = "If you want to enable all settings, pls do registration." + Environment.NewLine + "Pls register on the official software website " + EyesCareUrl + "." + Environment.NewLine + "Do you want to register now?";
+                    Register_question.Message_text = "If you want to enable all settings, pls do registration." + Environment.NewLine + "Pls register on the official software website " + EyesCareUrl + "." + Environment.NewLine + "Do you want to register now?";
                 }
 
-                MessageF.TopMost = true;
+                Register_question.TopMost = true;
 
-                MessageF.ShowDialog();
+                Register_question.ShowDialog();
                 // The prompt was set TopMost and shown modally, so this window is put back on top
                 // once it closes.
                 TopMost = true;
 
-                if (MessageF.DialogResult == DialogResult.OK)
+                if (Register_question.DialogResult == DialogResult.OK)
                 {
                     try
                     {
@@ -230,8 +229,8 @@ namespace EyesCare
                 SettingsF_ChangeLanguage(new CultureInfo("en"));
                 if (Application.OpenForms["PictureF"] != null)
                 {
-                    PictureF PictureF = (PictureF)Application.OpenForms["PictureF"];
-                    PictureF.PictureF_ChangeLanguage(new CultureInfo("en"));
+                    PictureF Pic_form = (PictureF)Application.OpenForms["PictureF"];
+                    Pic_form.PictureF_ChangeLanguage(new CultureInfo("en"));
                 }
                 if (Eyes_form != null)
                 {
@@ -239,8 +238,8 @@ namespace EyesCare
                 }
                 if (Application.OpenForms["ExerciseF"] != null)
                 {
-                    ExerciseF ExerciseF = (ExerciseF)Application.OpenForms["ExerciseF"];
-                    ExerciseF.ExerciseF_ChangeLanguage(new CultureInfo("en"));
+                    ExerciseF Exercise_form = (ExerciseF)Application.OpenForms["ExerciseF"];
+                    Exercise_form.ExerciseF_ChangeLanguage(new CultureInfo("en"));
                 }
 
                 // Eyes_form is checked for null above, but it is also used here without a check.
@@ -251,8 +250,8 @@ namespace EyesCare
                 SettingsF_ChangeLanguage(new CultureInfo("sk"));
                 if (Application.OpenForms["PictureF"] != null)
                 {
-                    PictureF PictureF = (PictureF)Application.OpenForms["PictureF"];
-                    PictureF.PictureF_ChangeLanguage(new CultureInfo("sk"));
+                    PictureF Pic_form = (PictureF)Application.OpenForms["PictureF"];
+                    Pic_form.PictureF_ChangeLanguage(new CultureInfo("sk"));
                 }
                 if (Eyes_form != null)
                 {
@@ -260,8 +259,8 @@ namespace EyesCare
                 }
                 if (Application.OpenForms["ExerciseF"] != null)
                 {
-                    ExerciseF ExerciseF = (ExerciseF)Application.OpenForms["ExerciseF"];
-                    ExerciseF.ExerciseF_ChangeLanguage(new CultureInfo("sk"));
+                    ExerciseF Exercise_form = (ExerciseF)Application.OpenForms["ExerciseF"];
+                    Exercise_form.ExerciseF_ChangeLanguage(new CultureInfo("sk"));
                 }
                 Eyes_form.Language = "SK";
             }
@@ -606,8 +605,8 @@ namespace EyesCare
             }
             if (Application.OpenForms["PictureF"] != null)
             {
-                PictureF PictureF = (PictureF)Application.OpenForms["PictureF"];
-                PictureF.LoadPicture();
+                PictureF Pic_form = (PictureF)Application.OpenForms["PictureF"];
+                Pic_form.LoadPicture();
             }
         }
 

@@ -102,7 +102,7 @@ namespace EyesCare.Tests
             Settings1.Default.Save();
             foreach (string name in new[] { "_pausetimer", "_minTmr", "_secTmr", "_pauseMinTmr", "_intervalMinTmr", "_pause_time_left" })
                 Set(typeof(EyesF), name, 0u);
-            foreach (string name in new[] { "_eyesF_active", "_break_CancelledByUser", "_pictureFormOpen", "_close_from", "EyesF_FirstOpenForm" })
+            foreach (string name in new[] { "_eyesF_active", "_break_CancelledByUser", "_pictureFormOpen", "_close_form", "EyesF_FirstOpenForm" })
                 Set(typeof(EyesF), name, false);
             EyesF._full_version = true;
             foreach (string name in new[] { "_exercise_Data_Index", "_round_angle", "_eyeTmr", "_oneExerciseTmr" })
