@@ -519,15 +519,15 @@ namespace EyesCare
                     // left gives (300 - 240) / 300 * 100 = 20.
                     EyesF_BreakprogressPB.Value = (int)((((double)Break_lengthMin * 60 - (double)Pause_time_left) / ((double)Break_lengthMin * 60)) * 100);
                     // Remaining seconds shown as mm:ss; for example, 245 gives "04:05".
-                    EyesF_ElapsedTimeTB.Text = ((int)Pause_time_left / 60).ToString("d2") + ":" + ((int)Pause_time_left % 60).ToString("d2");
+                    EyesF_ElapsedTimeTB.Text = (Pause_time_left / 60).ToString("d2") + ":" + (Pause_time_left % 60).ToString("d2");
                     EyesF_BreakprogressPB.Update();
                     if (PictureFormOpen == true)
                     {                                                
                         // Scales the front bar to the back bar width less 7 px. Multiplying before
                         // the integer division keeps precision. Example: width 307, 300 s break,
                         // 60 s passed gives 60 * 300 / 300 = 60.
-                        BackgroundPic.PictureF_ProgressBarFront.Width = (Int32)((Break_lengthMin * 60 - Pause_time_left) * ((Picturef_progressBar_width - 7))) / (int)((Break_lengthMin * 60));
-                        BackgroundPic.PictureF_ElapsedTimeTB.Text = ((int)Pause_time_left / 60).ToString("d2") + ":" + ((int)Pause_time_left % 60).ToString("d2");
+                        BackgroundPic.PictureF_ProgressBarFront.Width = (Int32)((Break_lengthMin * 60 - Pause_time_left) * (Picturef_progressBar_width - 7)) / (int)(Break_lengthMin * 60);
+                        BackgroundPic.PictureF_ElapsedTimeTB.Text = (Pause_time_left / 60).ToString("d2") + ":" + (Pause_time_left % 60).ToString("d2");
                     }
                 }
                 else if (EyesF_active == false && Break_CancelledByUser == true)
@@ -552,7 +552,7 @@ namespace EyesCare
         private void PeriodicallyBreaksTimer()
         {
             //notify user
-            if ((MinTmr - IntervalMinTmr == Interval_lengthMin - NotifyBalloonTime) && (EyesF_active == false) && (Break_CancelledByUser == false) && NotifyBalloonEnabled==true && SecTmr==( 1))
+            if ((MinTmr - IntervalMinTmr == Interval_lengthMin - NotifyBalloonTime) && (EyesF_active == false) && (Break_CancelledByUser == false) && NotifyBalloonEnabled==true && SecTmr == 1)
             {
                 if (Language == "SK")
                 {
@@ -581,7 +581,7 @@ namespace EyesCare
         {
 
             //notify user
-            if (EyesF_active == false && Break_CancelledByUser == false && NotifyBalloonEnabled == true && SecTmr == (1))
+            if (EyesF_active == false && Break_CancelledByUser == false && NotifyBalloonEnabled == true && SecTmr == 1)
             {
                 // Minutes since midnight. Example: at 9:55 (595) with a break at 10:00 (600) this
                 // returns 5, which matches a 5 min notice.
@@ -840,11 +840,11 @@ namespace EyesCare
             
             if (Language == "SK")
             {
-                 EyesF_NotifyIcon.ShowBalloonTip(Balloon_ShowTime, "Prestávka beží na pozadí", "Skončí o " + (int)(Pause_time_left / 60 + 1) + " min", ToolTipIcon.Info);
+                 EyesF_NotifyIcon.ShowBalloonTip(Balloon_ShowTime, "Prestávka beží na pozadí", "Skončí o " + (Pause_time_left / 60 + 1) + " min", ToolTipIcon.Info);
             }
             else
             {
-                EyesF_NotifyIcon.ShowBalloonTip(Balloon_ShowTime, "Break activated and hide", "Break will end in " + (int)(Pause_time_left / 60 + 1) + " min", ToolTipIcon.Info);
+                EyesF_NotifyIcon.ShowBalloonTip(Balloon_ShowTime, "Break activated and hide", "Break will end in " + (Pause_time_left / 60 + 1) + " min", ToolTipIcon.Info);
             }
 
             this.Hide();
@@ -1013,11 +1013,11 @@ namespace EyesCare
                     {
                         // Pause_time_left / 60 + 1 rounds the remaining time up; for example, 59 s
                         // shows "1 min" and 125 s shows "3 min".
-                        EyesF_NotifyIcon.ShowBalloonTip(Balloon_ShowTime, "Prestávka beží", "Skončí o " + (int)(Pause_time_left / 60 + 1) + " min" + Environment.NewLine + Environment.NewLine + "Pre zobrazenie menu kliknite 'pravým'" + Environment.NewLine + "tlačidlom myši na ikonu programu (na oči).", ToolTipIcon.Info);
+                        EyesF_NotifyIcon.ShowBalloonTip(Balloon_ShowTime, "Prestávka beží", "Skončí o " + (Pause_time_left / 60 + 1) + " min" + Environment.NewLine + Environment.NewLine + "Pre zobrazenie menu kliknite 'pravým'" + Environment.NewLine + "tlačidlom myši na ikonu programu (na oči).", ToolTipIcon.Info);
                     }
                     else
                     {
-                        EyesF_NotifyIcon.ShowBalloonTip(Balloon_ShowTime, "Break is activated", "Break ends in " + (int)(Pause_time_left / 60 + 1) + " min" + Environment.NewLine + " To open menu, right mouse click on program icon. (on eyes)", ToolTipIcon.Info);
+                        EyesF_NotifyIcon.ShowBalloonTip(Balloon_ShowTime, "Break is activated", "Break ends in " + (Pause_time_left / 60 + 1) + " min" + Environment.NewLine + " To open menu, right mouse click on program icon. (on eyes)", ToolTipIcon.Info);
                     }
                 }
                 else
@@ -1713,7 +1713,6 @@ namespace EyesCare
                     {
                         System.Diagnostics.ProcessStartInfo psi = new System.Diagnostics.ProcessStartInfo("IExplore.exe", SettingsF.EyesCareUrl);
                         System.Diagnostics.Process.Start(psi);
-                        psi = null;
                     }
                     catch
                     {
@@ -1732,7 +1731,6 @@ namespace EyesCare
                     {
                         System.Diagnostics.ProcessStartInfo psi = new System.Diagnostics.ProcessStartInfo("IExplore.exe", SettingsF.EyesCareUrl_En);
                         System.Diagnostics.Process.Start(psi);
-                        psi = null;
                     }
                     catch
                     {
@@ -1755,7 +1753,6 @@ namespace EyesCare
                     {
                         System.Diagnostics.ProcessStartInfo psi = new System.Diagnostics.ProcessStartInfo("IExplore.exe", SettingsF.TeldaVanUrl);
                         System.Diagnostics.Process.Start(psi);
-                        psi = null;
                     }
                     catch
                     {
@@ -1774,7 +1771,6 @@ namespace EyesCare
                     {
                         System.Diagnostics.ProcessStartInfo psi = new System.Diagnostics.ProcessStartInfo("IExplore.exe", SettingsF.TeldaVanUrl_En);
                         System.Diagnostics.Process.Start(psi);
-                        psi = null;
                     }
                     catch
                     {

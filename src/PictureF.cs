@@ -115,9 +115,9 @@ namespace EyesCare
                 // The remaining break time is shown in whole minutes plus one, so 125 gives 125 /
                 // 60 = 2 and is shown as 3 min; a value under 60 still shows 1 min.
                 if (this.Eyes_form.Language == "SK")
-                { this.Eyes_form.EyesF_NotifyIcon.ShowBalloonTip(this.Eyes_form.Balloon_ShowTime, "Prestávka beží na pozadí", "Skončí o " + ((int)(this.Eyes_form.Pause_time_left / 60) + 1).ToString() + " min", ToolTipIcon.Info); }
+                { this.Eyes_form.EyesF_NotifyIcon.ShowBalloonTip(this.Eyes_form.Balloon_ShowTime, "Prestávka beží na pozadí", "Skončí o " + (this.Eyes_form.Pause_time_left / 60 + 1).ToString() + " min", ToolTipIcon.Info); }
                 else
-                { this.Eyes_form.EyesF_NotifyIcon.ShowBalloonTip(this.Eyes_form.Balloon_ShowTime, "Break is activated and hidden", "Break ends in " + ((int)(this.Eyes_form.Pause_time_left / 60) + 1).ToString() + " min", ToolTipIcon.Info); }
+                { this.Eyes_form.EyesF_NotifyIcon.ShowBalloonTip(this.Eyes_form.Balloon_ShowTime, "Break is activated and hidden", "Break ends in " + (this.Eyes_form.Pause_time_left / 60 + 1).ToString() + " min", ToolTipIcon.Info); }
             }
         }
 
@@ -251,7 +251,7 @@ namespace EyesCare
                     // when Load throws in the loop below. A folder that is gone counts as empty.
                     string[] fileList = Directory.Exists(Settings1.Default.MoreBackgroundPicsPath) ? Directory.GetFiles(Settings1.Default.MoreBackgroundPicsPath, "*.*") : new string[0];
 
-                    if ((fileList.Length) > 0)
+                    if (fileList.Length > 0)
                     {
                         // Index of the last attempt in the loop below, not an index into fileList.
                         pic_count = fileList.Length - 1;

@@ -153,7 +153,6 @@ namespace EyesCare
                         {
                             ProcessStartInfo pi = new ProcessStartInfo("IExplore.exe", EyesCareUrl);
                             Process.Start(pi);
-                            pi = null;
                         }
                         catch
                         {
@@ -365,8 +364,7 @@ namespace EyesCare
                 ofd.FilterIndex = 1;
                 if (ofd.ShowDialog() == DialogResult.OK)
                 {
-                    string Selected_path;
-                    Selected_path = ofd.FileName;
+                    string Selected_path = ofd.FileName;
                     // i points just after the last directory separator, so Substring(i, ...) gives
                     // the bare file name. For example, "C:\\a\\ding.wav" gives i = 5 and "ding.wav".
                     // Without a separator i is 0 and the whole string is used.
@@ -439,7 +437,6 @@ namespace EyesCare
                       {
                           ProcessStartInfo pi = new ProcessStartInfo("IExplore.exe", EyesCareUrl);
                           Process.Start(pi);
-                          pi = null;
               }
               catch
               {
@@ -459,8 +456,7 @@ namespace EyesCare
                 ofd.FilterIndex = 1;
                 if (ofd.ShowDialog() == DialogResult.OK)
                 {
-                    string Selected_path;
-                    Selected_path = ofd.FileName;
+                    string Selected_path = ofd.FileName;
                     int i = Selected_path.LastIndexOf(Path.DirectorySeparatorChar) + 1;
 
                     try
@@ -518,7 +514,6 @@ namespace EyesCare
                         {
                             ProcessStartInfo pi = new ProcessStartInfo("IExplore.exe", EyesCareUrl);
                             Process.Start(pi);
-                            pi = null;
                         }
                         catch
                         {
@@ -732,8 +727,6 @@ namespace EyesCare
                 {
                     Text = "Settings Wizard";
                 }
-                // This resource manager is created but not read in this method.
-                ComponentResourceManager resource = new ComponentResourceManager(typeof(SettingsF));
                 foreach (Control Control1 in Controls)
                 {
                     // All top-level controls are shifted down 159 pixels to make space at the top.

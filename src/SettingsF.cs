@@ -187,7 +187,6 @@ namespace EyesCare
                         {
                             ProcessStartInfo browser2 = new ProcessStartInfo("IExplore.exe", EyesCareUrl);
                             Process.Start(browser2);
-                            browser2 = null;
                         }
                         catch
                         {
@@ -436,25 +435,25 @@ namespace EyesCare
             SettingsF_8BreakTimeCheckB.Checked = Settings1.Default.BreakTime8_Enabled;          
             // SelectedIndex is taken to be the hour itself, so the hour combo must list 0 to 23 in
             // order; a stored hour of 14 selects the fifteenth entry.
-            SettingsF_1BreakTimeHourCB.SelectedIndex = int.Parse(Settings1.Default.BreakTime1.Hour.ToString());
-            SettingsF_2BreakTimeHourCB.SelectedIndex = int.Parse(Settings1.Default.BreakTime2.Hour.ToString());
-            SettingsF_3BreakTimeHourCB.SelectedIndex = int.Parse(Settings1.Default.BreakTime3.Hour.ToString());
-            SettingsF_4BreakTimeHourCB.SelectedIndex = int.Parse(Settings1.Default.BreakTime4.Hour.ToString());
-            SettingsF_5BreakTimeHourCB.SelectedIndex = int.Parse(Settings1.Default.BreakTime5.Hour.ToString());
-            SettingsF_6BreakTimeHourCB.SelectedIndex = int.Parse(Settings1.Default.BreakTime6.Hour.ToString());
-            SettingsF_7BreakTimeHourCB.SelectedIndex = int.Parse(Settings1.Default.BreakTime7.Hour.ToString());
-            SettingsF_8BreakTimeHourCB.SelectedIndex = int.Parse(Settings1.Default.BreakTime8.Hour.ToString());            
+            SettingsF_1BreakTimeHourCB.SelectedIndex = Settings1.Default.BreakTime1.Hour;
+            SettingsF_2BreakTimeHourCB.SelectedIndex = Settings1.Default.BreakTime2.Hour;
+            SettingsF_3BreakTimeHourCB.SelectedIndex = Settings1.Default.BreakTime3.Hour;
+            SettingsF_4BreakTimeHourCB.SelectedIndex = Settings1.Default.BreakTime4.Hour;
+            SettingsF_5BreakTimeHourCB.SelectedIndex = Settings1.Default.BreakTime5.Hour;
+            SettingsF_6BreakTimeHourCB.SelectedIndex = Settings1.Default.BreakTime6.Hour;
+            SettingsF_7BreakTimeHourCB.SelectedIndex = Settings1.Default.BreakTime7.Hour;
+            SettingsF_8BreakTimeHourCB.SelectedIndex = Settings1.Default.BreakTime8.Hour;            
             // Minute combos step by five minutes, so the index is the minute divided by 5; 35
             // gives index 7. A minute that is not a multiple of 5 is truncated, so 37 also shows
             // as index 7 and is saved back as 35.
-            SettingsF_1BreakTimeMinCB.SelectedIndex = (int)(decimal.Parse(Settings1.Default.BreakTime1.Minute.ToString()) / 5);
-            SettingsF_2BreakTimeMinCB.SelectedIndex = (int)(decimal.Parse(Settings1.Default.BreakTime2.Minute.ToString()) / 5);            
-            SettingsF_3BreakTimeMinCB.SelectedIndex = (int)(decimal.Parse(Settings1.Default.BreakTime3.Minute.ToString()) / 5);            
-            SettingsF_4BreakTimeMinCB.SelectedIndex = (int)(decimal.Parse(Settings1.Default.BreakTime4.Minute.ToString()) / 5);            
-            SettingsF_5BreakTimeMinCB.SelectedIndex = (int)(decimal.Parse(Settings1.Default.BreakTime5.Minute.ToString()) / 5);
-            SettingsF_6BreakTimeMinCB.SelectedIndex = (int)(decimal.Parse(Settings1.Default.BreakTime6.Minute.ToString()) / 5);
-            SettingsF_7BreakTimeMinCB.SelectedIndex = (int)(decimal.Parse(Settings1.Default.BreakTime7.Minute.ToString()) / 5);
-            SettingsF_8BreakTimeMinCB.SelectedIndex = (int)(decimal.Parse(Settings1.Default.BreakTime8.Minute.ToString()) / 5);
+            SettingsF_1BreakTimeMinCB.SelectedIndex = Settings1.Default.BreakTime1.Minute / 5;
+            SettingsF_2BreakTimeMinCB.SelectedIndex = Settings1.Default.BreakTime2.Minute / 5;            
+            SettingsF_3BreakTimeMinCB.SelectedIndex = Settings1.Default.BreakTime3.Minute / 5;            
+            SettingsF_4BreakTimeMinCB.SelectedIndex = Settings1.Default.BreakTime4.Minute / 5;            
+            SettingsF_5BreakTimeMinCB.SelectedIndex = Settings1.Default.BreakTime5.Minute / 5;
+            SettingsF_6BreakTimeMinCB.SelectedIndex = Settings1.Default.BreakTime6.Minute / 5;
+            SettingsF_7BreakTimeMinCB.SelectedIndex = Settings1.Default.BreakTime7.Minute / 5;
+            SettingsF_8BreakTimeMinCB.SelectedIndex = Settings1.Default.BreakTime8.Minute / 5;
             SettingsF_NotifyBalloonCB.Checked = Settings1.Default.NotifyBreak;
             SettingsF_NotifyBalloonT.Text = Settings1.Default.NotifyTime.ToString();
             this.Refresh();
@@ -534,14 +533,14 @@ namespace EyesCare
             // Only the time of day matters here; the fixed date just gives DateTime a valid day.
             // Hour comes straight from the index and minute is index times 5, so index 7 saves as
             // 35. An unselected combo has index -1 and makes this constructor throw.
-            Settings1.Default.BreakTime1 = new DateTime(2010, 1, 1, SettingsF_1BreakTimeHourCB.SelectedIndex, (SettingsF_1BreakTimeMinCB.SelectedIndex) * 5, 0);
-            Settings1.Default.BreakTime2 = new DateTime(2010, 1, 1, SettingsF_2BreakTimeHourCB.SelectedIndex, (SettingsF_2BreakTimeMinCB.SelectedIndex) * 5, 0);
-            Settings1.Default.BreakTime3 = new DateTime(2010, 1, 1, SettingsF_3BreakTimeHourCB.SelectedIndex, (SettingsF_3BreakTimeMinCB.SelectedIndex) * 5, 0);
-            Settings1.Default.BreakTime4 = new DateTime(2010, 1, 1, SettingsF_4BreakTimeHourCB.SelectedIndex, (SettingsF_4BreakTimeMinCB.SelectedIndex) * 5, 0);
-            Settings1.Default.BreakTime5 = new DateTime(2010, 1, 1, SettingsF_5BreakTimeHourCB.SelectedIndex, (SettingsF_5BreakTimeMinCB.SelectedIndex) * 5, 0);
-            Settings1.Default.BreakTime6 = new DateTime(2010, 1, 1, SettingsF_6BreakTimeHourCB.SelectedIndex, (SettingsF_6BreakTimeMinCB.SelectedIndex) * 5, 0);
-            Settings1.Default.BreakTime7 = new DateTime(2010, 1, 1, SettingsF_7BreakTimeHourCB.SelectedIndex, (SettingsF_7BreakTimeMinCB.SelectedIndex) * 5, 0);
-            Settings1.Default.BreakTime8 = new DateTime(2010, 1, 1, SettingsF_8BreakTimeHourCB.SelectedIndex, (SettingsF_8BreakTimeMinCB.SelectedIndex) * 5, 0);
+            Settings1.Default.BreakTime1 = new DateTime(2010, 1, 1, SettingsF_1BreakTimeHourCB.SelectedIndex, SettingsF_1BreakTimeMinCB.SelectedIndex * 5, 0);
+            Settings1.Default.BreakTime2 = new DateTime(2010, 1, 1, SettingsF_2BreakTimeHourCB.SelectedIndex, SettingsF_2BreakTimeMinCB.SelectedIndex * 5, 0);
+            Settings1.Default.BreakTime3 = new DateTime(2010, 1, 1, SettingsF_3BreakTimeHourCB.SelectedIndex, SettingsF_3BreakTimeMinCB.SelectedIndex * 5, 0);
+            Settings1.Default.BreakTime4 = new DateTime(2010, 1, 1, SettingsF_4BreakTimeHourCB.SelectedIndex, SettingsF_4BreakTimeMinCB.SelectedIndex * 5, 0);
+            Settings1.Default.BreakTime5 = new DateTime(2010, 1, 1, SettingsF_5BreakTimeHourCB.SelectedIndex, SettingsF_5BreakTimeMinCB.SelectedIndex * 5, 0);
+            Settings1.Default.BreakTime6 = new DateTime(2010, 1, 1, SettingsF_6BreakTimeHourCB.SelectedIndex, SettingsF_6BreakTimeMinCB.SelectedIndex * 5, 0);
+            Settings1.Default.BreakTime7 = new DateTime(2010, 1, 1, SettingsF_7BreakTimeHourCB.SelectedIndex, SettingsF_7BreakTimeMinCB.SelectedIndex * 5, 0);
+            Settings1.Default.BreakTime8 = new DateTime(2010, 1, 1, SettingsF_8BreakTimeHourCB.SelectedIndex, SettingsF_8BreakTimeMinCB.SelectedIndex * 5, 0);
             // The Run key is changed only when the choice differs from the stored flag, so an
             // unchanged setting never touches the registry. The entry is named after ProductName
             // and points to the current executable path.
@@ -554,7 +553,7 @@ namespace EyesCare
                     // not updated.
                     if (key.GetValue(ProductName) == null)
                     {
-                        key.SetValue(ProductName, Application.ExecutablePath.ToString());
+                        key.SetValue(ProductName, Application.ExecutablePath);
                     }
                     Settings1.Default.RunAfterStartup = true;
                 }
