@@ -525,14 +525,14 @@ namespace EyesCare
         }
 
         /// <summary>
-        /// This filter runs per keystroke. Backspace (char 8) is let through so users can delete.
+        /// This filter runs per keystroke. Backspace is let through so users can delete.
         /// Any other key that is not a single digit 0 to 9 is swallowed. Pasted text is not
         /// filtered here.
         /// </summary>
         private void SettingsF_PauseDurationT_KeyPress(object sender, KeyPressEventArgs e)
         {
             int number = 0;
-            if (e.KeyChar == (Char)8)
+            if (e.KeyChar == (Char)Keys.Back)
             {
                 e.Handled = false;
                 return;
@@ -549,7 +549,7 @@ namespace EyesCare
         private void SettingsF_PeriodDurationT_KeyPress(object sender, KeyPressEventArgs e)
         {
             int number = 0;
-            if (e.KeyChar == (Char)8)
+            if (e.KeyChar == (Char)Keys.Back)
             {
                 e.Handled = false;
                 return;
@@ -564,7 +564,7 @@ namespace EyesCare
         private void SettingsF_NotifyBalloonT_KeyPress(object sender, KeyPressEventArgs e)
         {
             int number = 0;
-            if (e.KeyChar == (Char)8)
+            if (e.KeyChar == (Char)Keys.Back)
             {
                 e.Handled = false;
                 return;
