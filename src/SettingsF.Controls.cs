@@ -166,13 +166,13 @@ namespace EyesCare
         private void SettingsF_MorePicturesBrowseB_Click(object sender, EventArgs e)
         {
             // This folder browser has no limited-version check, unlike the single-picture browser.
-            FolderBrowserDialog ofd = new FolderBrowserDialog();
-            ofd.ShowNewFolderButton = false;
+            FolderBrowserDialog fbd = new FolderBrowserDialog();
+            fbd.ShowNewFolderButton = false;
             // RootFolder MyComputer lets the user browse every drive.
-            ofd.RootFolder = Environment.SpecialFolder.MyComputer;
-            if (ofd.ShowDialog() == DialogResult.OK)
+            fbd.RootFolder = Environment.SpecialFolder.MyComputer;
+            if (fbd.ShowDialog() == DialogResult.OK)
             {
-                SettingsF_MorePicturesPathTB.Text = ofd.SelectedPath;
+                SettingsF_MorePicturesPathTB.Text = fbd.SelectedPath;
             }
         }
 
@@ -727,11 +727,11 @@ namespace EyesCare
                 {
                     Text = "Settings Wizard";
                 }
-                foreach (Control Control1 in Controls)
+                foreach (Control cntrl in Controls)
                 {
                     // All top-level controls are shifted down 159 pixels to make space at the top.
                     // The instruction panel is then moved back to y = 0 to fill that space.
-                    Control1.Location = new Point(Control1.Location.X, Control1.Location.Y + 159);
+                    cntrl.Location = new Point(cntrl.Location.X, cntrl.Location.Y + 159);
                 }
                 SettingsF_Wizard_InstrucionPanel.Location = new Point(SettingsF_Wizard_InstrucionPanel.Location.X, 0);
                 BackColor = SystemColors.ActiveCaptionText;
@@ -763,21 +763,21 @@ namespace EyesCare
         private void Disable_Settings_Control()
         {
 
-            foreach (Control Control1 in groupBox1.Controls)
+            foreach (Control cntrl in groupBox1.Controls)
             {
-                Control1.Enabled = false;
+                cntrl.Enabled = false;
             }
 
-            foreach (Control Control1 in groupBox2.Controls)
+            foreach (Control cntrl in groupBox2.Controls)
             {
-                Control1.Enabled = false;
+                cntrl.Enabled = false;
             }
 
-            foreach (Control Control1 in SettingsF_SettingsPanel.Controls)
+            foreach (Control cntrl in SettingsF_SettingsPanel.Controls)
             {
-                if ((Control1 is GroupBox) == false)
+                if ((cntrl is GroupBox) == false)
                 {
-                    Control1.Enabled = false;
+                    cntrl.Enabled = false;
                 }
             }
         }
