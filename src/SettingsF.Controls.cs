@@ -1,6 +1,5 @@
 using Microsoft.Win32;
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Resources;
 using System.Diagnostics;
